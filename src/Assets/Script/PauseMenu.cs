@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class PauseMenu : MonoBehaviour
 {
+    public GameObject _pauseMenu, _pausebutton;
     public void PauseButton()
     {
         Time.timeScale = 0;

@@ -6,14 +6,12 @@ public class SceneSwitcher : MonoBehaviour
     #region Start Buttons
     public void Next()
     {
-        int sceneBuildIndex = SceneManager.GetActiveScene().buildIndex + 1;
-        SceneManager.LoadScene(sceneBuildIndex);
+        SceneManager.LoadScene(SceneManager.GetActiveScene().buildIndex + 1);
         Time.timeScale = 1;
     }
     public void Back()
     {
-        int sceneBuildIndex = SceneManager.GetActiveScene().buildIndex - 1;
-        SceneManager.LoadScene(sceneBuildIndex);
+        SceneManager.LoadScene(SceneManager.GetActiveScene().buildIndex - 1);
     }
     public void Exit()
     {
